@@ -1,0 +1,10 @@
+namespace Scada.WebEngine.Data.ScadaAPI
+{
+    /// <summary>
+    /// Returns false when the export fails.
+    /// </summary>
+    public interface IColorPalettes
+    {
+        bool Export(string filePath);
+    }
+}

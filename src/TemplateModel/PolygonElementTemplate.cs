@@ -1,0 +1,511 @@
+namespace Scada.WebEngine.Data.TemplateModel
+{
+    /// <summary>
+    /// Represents an element template that is the multiangle shape for scada web model.
+    /// <para>Представляет шаблон элемента, который является многоугольной фигурой для модели веб-СКАДЫ.</para>
+    /// </summary>
+    [System.Diagnostics.DebuggerDisplay("Name = {Name}, ElementTypeId = {ElementTypeId}")]
+    public class PolygonElementTemplate : NativeElementTemplate
+    {
+
+        /// <summary>
+        /// Initializes a new instance of the PolygonElementTemplate class.
+        /// <para>Инициализирует новый экземпляр класса PolygonElementTemplate.</para>
+        /// </summary>
+        public PolygonElementTemplate()
+        {
+            // Every property is declared here under a string key before any accessor uses it. Each
+            // getter and setter below must pass exactly the same key, so renaming a property means
+            // changing the key in both places.
+            DeclareProperty<VarBindingTemplate>("LnClVariable");
+            DeclareProperty<int>       ("LineWidth");
+            DeclareProperty<int>       ("LineType");
+            DeclareProperty<ColorRefTemplate>("LineColorEx");
+            DeclareProperty<int>       ("FillPattern");
+            DeclareProperty<int>       ("Lightning");
+            DeclareProperty<VarBindingTemplate>("BkCl2Variable");
+            DeclareProperty<ColorRefTemplate>("BackColor2");
+            DeclareProperty<int>       ("ColorGradientOffset");
+            DeclareProperty<int>       ("ColorGradientAngle");
+            DeclareProperty<VarBindingTemplate>("BkClVariable");
+            DeclareProperty<ColorRefTemplate>("BackColor");
+            // The visibility settings are a flag, a lower and an upper limit, and the variable
+            // they are checked against. They are declared together so the group stays complete for
+            // each template.
+            DeclareProperty<bool>      ("VisibilityFromLimit");
+            DeclareProperty<double>    ("VisibilityFrom");
+            DeclareProperty<double>    ("VisibilityTo");
+            DeclareProperty<VarBindingTemplate>("VisVariable");
+            DeclareProperty<bool>      ("UseBlinkColor");
+            DeclareProperty<VarBindingTemplate>("BlinkVar");
+            // The X and Y position settings each pair a variable range (VarMin/VarMax, double)
+            // with a view range (ViewMin/ViewMax, int), alongside the XVar and YVar bindings.
+            DeclareProperty<double>    ("XVarMin");
+            DeclareProperty<double>    ("XVarMax");
+            DeclareProperty<int>       ("XViewMin");
+            DeclareProperty<int>       ("XViewMax");
+            DeclareProperty<double>    ("YVarMin");
+            DeclareProperty<double>    ("YVarMax");
+            DeclareProperty<int>       ("YViewMin");
+            DeclareProperty<int>       ("YViewMax");
+            DeclareProperty<VarBindingTemplate>("XVar");
+            DeclareProperty<VarBindingTemplate>("YVar");
+            // The zoom settings repeat the position pattern, with their own ranges and the
+            // XVarZoom and YVarZoom bindings.
+            DeclareProperty<double>    ("XZoomVarMin");
+            DeclareProperty<double>    ("XZoomVarMax");
+            DeclareProperty<int>       ("XZoomViewMin");
+            DeclareProperty<int>       ("XZoomViewMax");
+            DeclareProperty<double>    ("YZoomVarMin");
+            DeclareProperty<double>    ("YZoomVarMax");
+            DeclareProperty<int>       ("YZoomViewMin");
+            DeclareProperty<int>       ("YZoomViewMax");
+            DeclareProperty<VarBindingTemplate>("XVarZoom");
+            DeclareProperty<VarBindingTemplate>("YVarZoom");
+            // The twist settings use one variable range, one view range and the TwistVar binding.
+            DeclareProperty<double>    ("TwistVarMin");
+            DeclareProperty<double>    ("TwistVarMax");
+            DeclareProperty<int>       ("TwistViewMin");
+            DeclareProperty<int>       ("TwistViewMax");
+            DeclareProperty<VarBindingTemplate>("TwistVar");
+            // Coordinates is kept as a single string. Its format is not checked here.
+            DeclareProperty<string>    ("Coordinates");
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the LnClVariable property.
+        /// <para>Получает и задает значение свойства LnClVariable.</para>
+        /// </summary>
+        public VarBindingTemplate LnClVariable
+        {
+            // The second argument is the value returned when the property has no stored value. For
+            // reference-typed properties such as bindings and colours this is null, so callers
+            // must handle a missing binding.
+            get { return GetProperty<VarBindingTemplate>("LnClVariable", null); }
+            set { SetPropertyValue<VarBindingTemplate>("LnClVariable", value); }
+        }
+
+        /// <summary>
+        /// Sets the LineWidth property value.
+        /// <para>Задает значение свойства LineWidth.</para>
+        /// </summary>
+        public int LineWidth
+        {
+            // LineWidth has only a setter. Its stored value is not exposed through this class.
+            set { SetPropertyValue<int>("LineWidth", value); }
+        }
+
+        /// <summary>
+        /// Sets the LineType property value.
+        /// <para>Задает значение свойства LineType.</para>
+        /// </summary>
+        public int LineType
+        {
+            set { SetPropertyValue<int>("LineType", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the LineColorEx property.
+        /// <para>Получает и задает значение свойства LineColorEx.</para>
+        /// </summary>
+        public ColorRefTemplate LineColorEx
+        {
+            get { return GetProperty<ColorRefTemplate>("LineColorEx", null); }
+            set { SetPropertyValue<ColorRefTemplate>("LineColorEx", value); }
+        }
+
+        /// <summary>
+        /// Sets the FillPattern property value.
+        /// <para>Задает значение свойства FillPattern.</para>
+        /// </summary>
+        public int FillPattern
+        {
+            set { SetPropertyValue<int>("FillPattern", value); }
+        }
+
+        /// <summary>
+        /// Sets the Lightning property value.
+        /// <para>Задает значение свойства Lightning.</para>
+        /// </summary>
+        public int Lightning
+        {
+            set { SetPropertyValue<int>("Lightning", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the BkCl2Variable property.
+        /// <para>Получает и задает значение свойства BkCl2Variable.</para>
+        /// </summary>
+        public VarBindingTemplate BkCl2Variable
+        {
+            get { return GetProperty<VarBindingTemplate>("BkCl2Variable", null); }
+            set { SetPropertyValue<VarBindingTemplate>("BkCl2Variable", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the BackColor2 property.
+        /// <para>Получает и задает значение свойства BackColor2.</para>
+        /// </summary>
+        public ColorRefTemplate BackColor2
+        {
+            get { return GetProperty<ColorRefTemplate>("BackColor2", null); }
+            set { SetPropertyValue<ColorRefTemplate>("BackColor2", value); }
+        }
+
+        /// <summary>
+        /// Sets the ColorGradientOffset property value.
+        /// <para>Задает значение свойства ColorGradientOffset.</para>
+        /// </summary>
+        public int ColorGradientOffset
+        {
+            set { SetPropertyValue<int>("ColorGradientOffset", value); }
+        }
+
+        /// <summary>
+        /// Sets the ColorGradientAngle property value.
+        /// <para>Задает значение свойства ColorGradientAngle.</para>
+        /// </summary>
+        public int ColorGradientAngle
+        {
+            set { SetPropertyValue<int>("ColorGradientAngle", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the BkClVariable property.
+        /// <para>Получает и задает значение свойства BkClVariable.</para>
+        /// </summary>
+        public VarBindingTemplate BkClVariable
+        {
+            get { return GetProperty<VarBindingTemplate>("BkClVariable", null); }
+            set { SetPropertyValue<VarBindingTemplate>("BkClVariable", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the BackColor property.
+        /// <para>Получает и задает значение свойства BackColor.</para>
+        /// </summary>
+        public ColorRefTemplate BackColor
+        {
+            get { return GetProperty<ColorRefTemplate>("BackColor", null); }
+            set { SetPropertyValue<ColorRefTemplate>("BackColor", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the VisibilityFromLimit property.
+        /// <para>Получает и задает значение свойства VisibilityFromLimit.</para>
+        /// </summary>
+        public bool VisibilityFromLimit
+        {
+            // When no value is stored this returns false, so the visibility limits read as off.
+            get { return GetProperty<bool>("VisibilityFromLimit", false); }
+            set { SetPropertyValue<bool>("VisibilityFromLimit", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the VisibilityFrom property.
+        /// <para>Получает и задает значение свойства VisibilityFrom.</para>
+        /// </summary>
+        public double VisibilityFrom
+        {
+            // When no value is stored this returns 0.0. If both limits are unset, VisibilityFrom
+            // and VisibilityTo are therefore equal.
+            get { return GetProperty<double>("VisibilityFrom", 0.0); }
+            set { SetPropertyValue<double>("VisibilityFrom", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the VisibilityTo property.
+        /// <para>Получает и задает значение свойства VisibilityTo.</para>
+        /// </summary>
+        public double VisibilityTo
+        {
+            get { return GetProperty<double>("VisibilityTo", 0.0); }
+            set { SetPropertyValue<double>("VisibilityTo", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the VisVariable property.
+        /// <para>Получает и задает значение свойства VisVariable.</para>
+        /// </summary>
+        public VarBindingTemplate VisVariable
+        {
+            get { return GetProperty<VarBindingTemplate>("VisVariable", null); }
+            set { SetPropertyValue<VarBindingTemplate>("VisVariable", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the UseBlinkColor property.
+        /// <para>Получает и задает значение свойства UseBlinkColor.</para>
+        /// </summary>
+        public bool UseBlinkColor
+        {
+            get { return GetProperty<bool>("UseBlinkColor", false); }
+            set { SetPropertyValue<bool>("UseBlinkColor", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the BlinkVar property.
+        /// <para>Получает и задает значение свойства BlinkVar.</para>
+        /// </summary>
+        public VarBindingTemplate BlinkVar
+        {
+            get { return GetProperty<VarBindingTemplate>("BlinkVar", null); }
+            set { SetPropertyValue<VarBindingTemplate>("BlinkVar", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XVarMin property.
+        /// <para>Получает и задает значение свойства XVarMin.</para>
+        /// </summary>
+        public double XVarMin
+        {
+            // When no value is stored this returns 0.0. If XVarMax is also unset, the variable
+            // range has zero width.
+            get { return GetProperty<double>("XVarMin", 0.0); }
+            set { SetPropertyValue<double>("XVarMin", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XVarMax property.
+        /// <para>Получает и задает значение свойства XVarMax.</para>
+        /// </summary>
+        public double XVarMax
+        {
+            get { return GetProperty<double>("XVarMax", 0.0); }
+            set { SetPropertyValue<double>("XVarMax", value); }
+        }
+
+        /// <summary>
+        /// Sets the XViewMin property value.
+        /// <para>Задает значение свойства XViewMin.</para>
+        /// </summary>
+        public int XViewMin
+        {
+            // The view-range bounds are int, unlike the double variable-range bounds, and have
+            // setters only.
+            set { SetPropertyValue<int>("XViewMin", value); }
+        }
+
+        /// <summary>
+        /// Sets the XViewMax property value.
+        /// <para>Задает значение свойства XViewMax.</para>
+        /// </summary>
+        public int XViewMax
+        {
+            set { SetPropertyValue<int>("XViewMax", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YVarMin property.
+        /// <para>Получает и задает значение свойства YVarMin.</para>
+        /// </summary>
+        public double YVarMin
+        {
+            get { return GetProperty<double>("YVarMin", 0.0); }
+            set { SetPropertyValue<double>("YVarMin", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YVarMax property.
+        /// <para>Получает и задает значение свойства YVarMax.</para>
+        /// </summary>
+        public double YVarMax
+        {
+            get { return GetProperty<double>("YVarMax", 0.0); }
+            set { SetPropertyValue<double>("YVarMax", value); }
+        }
+
+        /// <summary>
+        /// Sets the YViewMin property value.
+        /// <para>Задает значение свойства YViewMin.</para>
+        /// </summary>
+        public int YViewMin
+        {
+            set { SetPropertyValue<int>("YViewMin", value); }
+        }
+
+        /// <summary>
+        /// Sets the YViewMax property value.
+        /// <para>Задает значение свойства YViewMax.</para>
+        /// </summary>
+        public int YViewMax
+        {
+            set { SetPropertyValue<int>("YViewMax", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XVar property.
+        /// <para>Получает и задает значение свойства XVar.</para>
+        /// </summary>
+        public VarBindingTemplate XVar
+        {
+            get { return GetProperty<VarBindingTemplate>("XVar", null); }
+            set { SetPropertyValue<VarBindingTemplate>("XVar", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YVar property.
+        /// <para>Получает и задает значение свойства YVar.</para>
+        /// </summary>
+        public VarBindingTemplate YVar
+        {
+            get { return GetProperty<VarBindingTemplate>("YVar", null); }
+            set { SetPropertyValue<VarBindingTemplate>("YVar", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XZoomVarMin property.
+        /// <para>Получает и задает значение свойства XZoomVarMin.</para>
+        /// </summary>
+        public double XZoomVarMin
+        {
+            get { return GetProperty<double>("XZoomVarMin", 0.0); }
+            set { SetPropertyValue<double>("XZoomVarMin", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XZoomVarMax property.
+        /// <para>Получает и задает значение свойства XZoomVarMax.</para>
+        /// </summary>
+        public double XZoomVarMax
+        {
+            get { return GetProperty<double>("XZoomVarMax", 0.0); }
+            set { SetPropertyValue<double>("XZoomVarMax", value); }
+        }
+
+        /// <summary>
+        /// Sets the XZoomViewMin property value.
+        /// <para>Задает значение свойства XZoomViewMin.</para>
+        /// </summary>
+        public int XZoomViewMin
+        {
+            set { SetPropertyValue<int>("XZoomViewMin", value); }
+        }
+
+        /// <summary>
+        /// Sets the XZoomViewMax property value.
+        /// <para>Задает значение свойства XZoomViewMax.</para>
+        /// </summary>
+        public int XZoomViewMax
+        {
+            set { SetPropertyValue<int>("XZoomViewMax", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YZoomVarMin property.
+        /// <para>Получает и задает значение свойства YZoomVarMin.</para>
+        /// </summary>
+        public double YZoomVarMin
+        {
+            get { return GetProperty<double>("YZoomVarMin", 0.0); }
+            set { SetPropertyValue<double>("YZoomVarMin", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YZoomVarMax property.
+        /// <para>Получает и задает значение свойства YZoomVarMax.</para>
+        /// </summary>
+        public double YZoomVarMax
+        {
+            get { return GetProperty<double>("YZoomVarMax", 0.0); }
+            set { SetPropertyValue<double>("YZoomVarMax", value); }
+        }
+
+        /// <summary>
+        /// Sets the YZoomViewMin property value.
+        /// <para>Задает значение свойства YZoomViewMin.</para>
+        /// </summary>
+        public int YZoomViewMin
+        {
+            set { SetPropertyValue<int>("YZoomViewMin", value); }
+        }
+
+        /// <summary>
+        /// Sets the YZoomViewMax property value.
+        /// <para>Задает значение свойства YZoomViewMax.</para>
+        /// </summary>
+        public int YZoomViewMax
+        {
+            set { SetPropertyValue<int>("YZoomViewMax", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the XVarZoom property.
+        /// <para>Получает и задает значение свойства XVarZoom.</para>
+        /// </summary>
+        public VarBindingTemplate XVarZoom
+        {
+            get { return GetProperty<VarBindingTemplate>("XVarZoom", null); }
+            set { SetPropertyValue<VarBindingTemplate>("XVarZoom", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the YVarZoom property.
+        /// <para>Получает и задает значение свойства YVarZoom.</para>
+        /// </summary>
+        public VarBindingTemplate YVarZoom
+        {
+            get { return GetProperty<VarBindingTemplate>("YVarZoom", null); }
+            set { SetPropertyValue<VarBindingTemplate>("YVarZoom", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the TwistVarMin property.
+        /// <para>Получает и задает значение свойства TwistVarMin.</para>
+        /// </summary>
+        public double TwistVarMin
+        {
+            get { return GetProperty<double>("TwistVarMin", 0.0); }
+            set { SetPropertyValue<double>("TwistVarMin", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the TwistVarMax property.
+        /// <para>Получает и задает значение свойства TwistVarMax.</para>
+        /// </summary>
+        public double TwistVarMax
+        {
+            get { return GetProperty<double>("TwistVarMax", 0.0); }
+            set { SetPropertyValue<double>("TwistVarMax", value); }
+        }
+
+        /// <summary>
+        /// Sets the TwistViewMin property value.
+        /// <para>Задает значение свойства TwistViewMin.</para>
+        /// </summary>
+        public int TwistViewMin
+        {
+            set { SetPropertyValue<int>("TwistViewMin", value); }
+        }
+
+        /// <summary>
+        /// Sets the TwistViewMax property value.
+        /// <para>Задает значение свойства TwistViewMax.</para>
+        /// </summary>
+        public int TwistViewMax
+        {
+            set { SetPropertyValue<int>("TwistViewMax", value); }
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of the TwistVar property.
+        /// <para>Получает и задает значение свойства TwistVar.</para>
+        /// </summary>
+        public VarBindingTemplate TwistVar
+        {
+            get { return GetProperty<VarBindingTemplate>("TwistVar", null); }
+            set { SetPropertyValue<VarBindingTemplate>("TwistVar", value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the Coordinates property.
+        /// <para>Получает и задает значение свойства Coordinates.</para>
+        /// </summary>
+        public string Coordinates
+        {
+            // When no value is stored this returns null rather than an empty string.
+            get { return GetProperty<string>("Coordinates", null); }
+            set { SetPropertyValue<string>("Coordinates", value); }
+        }
+    }
+}
