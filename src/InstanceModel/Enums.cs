@@ -6,6 +6,8 @@ namespace Scada.WebEngine.Data.InstanceModel
     /// </summary>
     public enum BtnStyleBorderTypes
     {
+        [System.Xml.Serialization.XmlEnum("0")]
+        Rectangle = 0,
         [System.Xml.Serialization.XmlEnum("1")]
         Angular = 1,
         [System.Xml.Serialization.XmlEnum("2")]

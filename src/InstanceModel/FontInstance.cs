@@ -29,10 +29,11 @@ namespace Scada.WebEngine.Data.InstanceModel
             set { SetPropertyValue("FontFamily", value); }
         }
 
-        /// <summary>
-        /// Write-only; its value can be read only through the property store.
-        /// </summary>
-        public int FontSize { set { SetPropertyValue("FontSize", value); } }
+        public int FontSize
+        {
+            get { return GetProperty<int>("FontSize", 0); }
+            set { SetPropertyValue("FontSize", value); }
+        }
 
         public bool Bold
         {

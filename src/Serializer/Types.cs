@@ -32,7 +32,7 @@ namespace Scada.WebEngine.Data.Serializer {
     public enum MinOccurrence {
 
         /// <remarks/>
-        Zero,
+        ZeroTimes,
 
         /// <remarks/>
         One,

@@ -1,4 +1,3 @@
-using Scada.Model;
 using System.Collections.Generic;
 
 namespace Scada.WebEngine.Data.TemplateModel

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Scada.Client;
 using System;
 using System.Diagnostics;
 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Scada.Client;
 using System.Diagnostics;
 
 namespace Scada.WebEngine.Data.TemplateModel
@@ -26,8 +25,8 @@ namespace Scada.WebEngine.Data.TemplateModel
             DeclareProperty<bool>(nameof(IsSystemVisible));
             DeclareProperty<string>(nameof(ElementId));
             DeclareProperty<string>(nameof(Name));
-            // Position and size are write-only here; they are stored for the template output but
-            // no getter exposes them.
+            // Position and size are stored for the template output and read back through
+            // IElementTemplate.
             DeclareProperty<int>(nameof(StartX));
             DeclareProperty<int>(nameof(StartY));
             DeclareProperty<int>(nameof(Width));
@@ -101,34 +100,38 @@ namespace Scada.WebEngine.Data.TemplateModel
         }
 
         /// <summary>
-        /// Устанавливает начало элемента по оси X
+        /// Начало элемента по оси X
         /// </summary>
         public int StartX
         {
+            get { return GetProperty(nameof(StartX), 0); }
             set { SetPropertyValue(nameof(StartX), value); }
         }
 
         /// <summary>
-        /// Устанавливает начало элемента по оси Y
+        /// Начало элемента по оси Y
         /// </summary>
         public int StartY
         {
+            get { return GetProperty(nameof(StartY), 0); }
             set { SetPropertyValue(nameof(StartY), value); }
         }
 
         /// <summary>
-        /// Устанавливает ширину элемента
+        /// Ширина элемента
         /// </summary>
         public int Width
         {
+            get { return GetProperty(nameof(Width), 0); }
             set { SetPropertyValue(nameof(Width), value); }
         }
 
         /// <summary>
-        /// Устанавливает высоту элемента
+        /// Высота элемента
         /// </summary>
         public int Height
         {
+            get { return GetProperty(nameof(Height), 0); }
             set { SetPropertyValue(nameof(Height), value); }
         }
 

@@ -17,10 +17,13 @@ namespace Scada.WebEngine.Data.TemplateModel
 
 
     /// <summary>
-    /// Copy of the InstanceModel type in this namespace; keep the numbers of both the same.
+    /// Copy of the InstanceModel type in this namespace, where Standard is named Rectangle; keep
+    /// the numbers of both the same.
     /// </summary>
     public enum BtnStyleBorderTypes
     {
+        [System.Xml.Serialization.XmlEnum("0")]
+        Standard = 0,
         [System.Xml.Serialization.XmlEnum("1")]
         Angular = 1,
         [System.Xml.Serialization.XmlEnum("2")]
@@ -29,10 +32,12 @@ namespace Scada.WebEngine.Data.TemplateModel
 
 
     /// <summary>
-    /// There is no value 1, so an XML value of 1 fails to deserialize.
+    /// Standard is 1; the other numbers are those of the InstanceModel type.
     /// </summary>
     public enum BtnStyleFillTypes
     {
+        [System.Xml.Serialization.XmlEnum("1")]
+        Standard = 1,
         [System.Xml.Serialization.XmlEnum("2")]
         Radiant = 2,
         [System.Xml.Serialization.XmlEnum("3")]

@@ -1,4 +1,3 @@
-using Scada.WebEngine.Data.KPViewModel;
 using System.Diagnostics;
 
 namespace Scada.WebEngine.Data.TemplateModel

@@ -13,6 +13,9 @@ namespace Scada.WebEngine.Data.TemplateModel
         [System.Xml.Serialization.XmlEnum("10022")]
         AmlListCtrl = 10022,
 
+        [System.Xml.Serialization.XmlEnum("0")]
+        Label = 0,
+
         [System.Xml.Serialization.XmlEnum("10013")]
         CelListCtrl = 10013,
 

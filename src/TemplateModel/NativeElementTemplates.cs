@@ -1,4 +1,3 @@
-using Scada.Web.Plugins;
 using System.Collections.Generic;
 using System.Diagnostics;
 

@@ -1,4 +1,3 @@
-using Scada.WebEngine.Data.KPViewModel;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,5 +1,4 @@
 using Scada.Common;
-using Scada.WebEngine.Data.Model;
 using Scada.WebEngine.Data.MetadataFormat;
 using Scada.WebEngine.Data.Serializer;
 using System;

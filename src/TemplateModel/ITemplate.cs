@@ -1,0 +1,9 @@
+namespace Scada.WebEngine.Data.TemplateModel
+{
+    /// <summary>
+    /// Marks the property objects of the template model.
+    /// </summary>
+    public interface ITemplate : IPropertyObject
+    {
+    }
+}
