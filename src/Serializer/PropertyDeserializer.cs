@@ -166,9 +166,9 @@ internal class PropertyDeserializer
 				return null;
 			}
 
-			// An empty single-entity element is skipped without creating an object, so the
-			// property stays unset.
-			if (isEmptyElement)
+			// An empty single-entity element without attributes is skipped without creating an
+			// object, so the property stays unset; one with attributes is read as an object.
+			if (isEmptyElement && !xmlReader.HasAttributes)
 			{
 				xmlReader.Skip();
 				return null;
