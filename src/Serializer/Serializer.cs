@@ -904,7 +904,7 @@ namespace Scada.WebEngine.Data.Serializer
 			}
 
 			double doubleValue;
-			if (!double.TryParse(value.ToString(), NumberStyles.None, CultureInfo.InvariantCulture, out doubleValue))
+			if (!double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out doubleValue))
 			{
 				return false;
 			}
