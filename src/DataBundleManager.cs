@@ -193,6 +193,7 @@ namespace Scada.WebEngine.Data
                 _fileSystemWatcher = null;
             }
             // Closing discards the workspace; anything not saved with SaveDataBundle is lost.
+            IsDataBundleValid = false;
             DeleteTempDirectory();
         }
 

@@ -32,12 +32,12 @@ namespace Scada.WebEngine.Data.TemplateModel
 
 
     /// <summary>
-    /// Standard is 1; the other numbers are those of the InstanceModel type.
+    /// There is no value 1, so an XML value of 1 fails to deserialize.
     /// </summary>
     public enum BtnStyleFillTypes
     {
-        [System.Xml.Serialization.XmlEnum("1")]
-        Standard = 1,
+        [System.Xml.Serialization.XmlEnum("0")]
+        Standard = 0,
         [System.Xml.Serialization.XmlEnum("2")]
         Radiant = 2,
         [System.Xml.Serialization.XmlEnum("3")]

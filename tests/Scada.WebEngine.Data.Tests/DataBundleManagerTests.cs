@@ -47,6 +47,9 @@ namespace Scada.WebEngine.Data.Tests
 
                     manager.CloseDataBundle();
                     Assert.False(Directory.Exists(workingDirectory));
+                    Assert.Throws<DataBundleManagerException>(() => manager.TemporaryWorkingDirectoryPath);
+                    manager.LoadDataBundle("My Project");
+                    Assert.Equal("frames", File.ReadAllText(manager.GetTemplatesFilePath("MyProject")));
                 }
             }
         }
