@@ -219,6 +219,22 @@ namespace Scada.WebEngine.Data.Tests
         }
 
         [Fact]
+        public void MetaModelHoldsEachTemplateClassWithItsDeclaredProperties()
+        {
+            ModelEntity[] entities = Common.TemplateModelReference.Model.Entities.Entity;
+            foreach (Type type in typeof(Template).Assembly.GetTypes().Where(x => typeof(Template).IsAssignableFrom(x) && x != typeof(Template) && !x.IsAbstract))
+            {
+                var names = new List<string>();
+                for (ModelEntity entity = entities.Single(x => x.Name == type.Name); entity != null; entity = entities.SingleOrDefault(x => x.Name == entity.BaseClass))
+                {
+                    names.AddRange((entity.Properties?.Property ?? new Property[0]).Select(x => x.Name));
+                }
+                var template = (Template)Activator.CreateInstance(type);
+                Assert.Equal(template.Properties.Keys.OrderBy(x => x), names.OrderBy(x => x));
+            }
+        }
+
+        [Fact]
         public void FilesOfAnotherTypeOrVersionAreRefused()
         {
             using (var folder = new TempFolder())
