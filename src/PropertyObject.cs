@@ -226,22 +226,18 @@ namespace Scada.WebEngine.Data
             foreach (var item in propertyObject.Properties)
             {
                 var list = item.Value as ListValueProperty;
-                object value = list == null ? ((ISimpleValueProperty)item.Value).Value : null;
                 if (list != null)
                 {
                     foreach (TSource child in list)
                     {
                         parameter = Walk(handler, parentObjectStack, child, item.Key, parameter);
                     }
+                    continue;
                 }
-                else if (value is TSource)
-                {
-                    parameter = Walk(handler, parentObjectStack, (TSource)value, item.Key, parameter);
-                }
-                else
-                {
-                    parameter = handler.VisitSimpleProperty(parentObjectStack, item.Key, parameter);
-                }
+                object value = ((ISimpleValueProperty)item.Value).Value;
+                parameter = value is TSource
+                    ? Walk(handler, parentObjectStack, (TSource)value, item.Key, parameter)
+                    : handler.VisitSimpleProperty(parentObjectStack, item.Key, parameter);
             }
             parentObjectStack.Pop();
             return handler.VisitElementChildsCompleted(parentObjectStack, propertyObject, propertyName, parameter);
