@@ -44,10 +44,6 @@ namespace Scada.WebEngine.Data.TemplateModel
             {
                 return this.VisitFontListItemTemplate(parentObjectStack, propertyName, (FontListItemTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontBaseTemplate)
-            {
-                return this.VisitFontBaseTemplate(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
-            }
             else if ((object)propertyObject is FontTemplate)
             {
                 return this.VisitFontTemplate(parentObjectStack, propertyName, (FontTemplate)propertyObject, parameter);
@@ -55,6 +51,10 @@ namespace Scada.WebEngine.Data.TemplateModel
             else if ((object)propertyObject is FontRefTemplate)
             {
                 return this.VisitFontRefTemplate(parentObjectStack, propertyName, (FontRefTemplate)propertyObject, parameter);
+            }
+            else if ((object)propertyObject is FontBaseTemplate)
+            {
+                return this.VisitFontBaseTemplate(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
             }
             else if ((object)propertyObject is ColorPaletteTemplate)
             {
@@ -283,10 +283,6 @@ namespace Scada.WebEngine.Data.TemplateModel
             {
                 return this.VisitFontListItemTemplateChildsCompleted(parentObjectStack, propertyName, (FontListItemTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontBaseTemplate)
-            {
-                return this.VisitFontBaseTemplateChildsCompleted(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
-            }
             else if ((object)propertyObject is FontTemplate)
             {
                 return this.VisitFontTemplateChildsCompleted(parentObjectStack, propertyName, (FontTemplate)propertyObject, parameter);
@@ -294,6 +290,10 @@ namespace Scada.WebEngine.Data.TemplateModel
             else if ((object)propertyObject is FontRefTemplate)
             {
                 return this.VisitFontRefTemplateChildsCompleted(parentObjectStack, propertyName, (FontRefTemplate)propertyObject, parameter);
+            }
+            else if ((object)propertyObject is FontBaseTemplate)
+            {
+                return this.VisitFontBaseTemplateChildsCompleted(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
             }
             else if ((object)propertyObject is ColorPaletteTemplate)
             {
@@ -542,9 +542,8 @@ namespace Scada.WebEngine.Data.TemplateModel
             return parameter;
         }
         /// <summary>
-        /// Entry hook for FontBaseTemplate. It is reached only for nodes that did not match any
-        /// test earlier in VisitElement, so it sees only nodes that are not one of the font types
-        /// listed before it.
+        /// Entry hook for FontBaseTemplate. Its test comes after the FontTemplate and FontRefTemplate
+        /// tests in VisitElement, so it sees only font nodes that are neither of those two types.
         /// </summary>
         public virtual TParameter VisitFontBaseTemplate(Stack<ITemplate> parentObjectStack, string propertyName, FontBaseTemplate element, TParameter parameter)
         {
@@ -555,8 +554,8 @@ namespace Scada.WebEngine.Data.TemplateModel
             return parameter;
         }
         /// <summary>
-        /// Entry hook for FontTemplate. It is reached only if the node failed every earlier test in
-        /// VisitElement, including the FontBaseTemplate test.
+        /// Entry hook for FontTemplate. Its test comes before the FontBaseTemplate test in
+        /// VisitElement, so every FontTemplate node reaches this hook.
         /// </summary>
         public virtual TParameter VisitFontTemplate(Stack<ITemplate> parentObjectStack, string propertyName, FontTemplate element, TParameter parameter)
         {

@@ -38,6 +38,18 @@ namespace Scada.WebEngine.Data.Tests
                 parameter.Color = element.ScreenId;
                 return parameter;
             }
+
+            public override ColorRefTemplate VisitFontTemplate(Stack<ITemplate> parentObjectStack, string propertyName, FontTemplate element, ColorRefTemplate parameter)
+            {
+                Visits.Add(string.Format("hook Font {0} {1}", propertyName, parentObjectStack.Count));
+                return parameter;
+            }
+
+            public override ColorRefTemplate VisitFontTemplateChildsCompleted(Stack<ITemplate> parentObjectStack, string propertyName, FontTemplate propertyObject, ColorRefTemplate parameter)
+            {
+                Visits.Add(string.Format("hook FontCompleted {0} {1}", propertyName, parentObjectStack.Count));
+                return parameter;
+            }
         }
 
         [Fact]
@@ -68,6 +80,12 @@ namespace Scada.WebEngine.Data.Tests
             Assert.Equal(7, result.Opacity);
             Assert.Equal("S1", result.Color);
             Assert.Equal(0, start.Opacity);
+
+            var fonts = new FontListTemplate();
+            fonts.AddPropertyListValue("Fonts", new FontListItemTemplate { Font = new FontTemplate() });
+            var fontRecorder = new Recorder();
+            fonts.Walk(fontRecorder, start);
+            Assert.Equal(new[] { "hook Font Font 2", "hook FontCompleted Font 2" }, fontRecorder.Visits.Where(x => x.StartsWith("hook")));
         }
     }
 }
