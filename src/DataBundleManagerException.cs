@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 namespace Scada.WebEngine.Data
 {
@@ -10,10 +9,6 @@ namespace Scada.WebEngine.Data
     [Serializable]
     public class DataBundleManagerException : UserException
     {
-        public DataBundleManagerException()
-        {
-        }
-
         public DataBundleManagerException(string message)
             : base(message)
         {
@@ -21,11 +16,6 @@ namespace Scada.WebEngine.Data
 
         public DataBundleManagerException(string message, Exception inner)
             : base(message, inner)
-        {
-        }
-
-        protected DataBundleManagerException(SerializationInfo info, StreamingContext context)
-            : base(info, context)
         {
         }
     }
