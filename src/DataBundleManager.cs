@@ -137,6 +137,8 @@ namespace Scada.WebEngine.Data
         public void CreateDataBundle(string projectName)
         {
             ArgumentValidation.ValidateString("projectName", projectName);
+            // A bundle that is still open is closed first, so its files and watcher are dropped.
+            CloseDataBundle();
             // No file is written here; the archive only appears on disk after SaveDataBundle.
             DataBundleFilePath = Path.Combine(_dataBundleDirectoryPath, projectName + DATABUNDLE_EXTENSION);
             // A new bundle gets an empty workspace and is marked valid at once. It raises no
@@ -150,6 +152,9 @@ namespace Scada.WebEngine.Data
         public void LoadDataBundle(string projectName)
         {
             ArgumentValidation.ValidateString("projectName", projectName);
+            // A bundle that is still open is closed first; otherwise the valid flag would keep
+            // the new archive from being extracted.
+            CloseDataBundle();
             DataBundleFilePath = Path.Combine(_dataBundleDirectoryPath, projectName + DATABUNDLE_EXTENSION);
             // The watcher is started before extraction, so a change to the file during loading
             // also reaches the handlers.
@@ -164,22 +169,32 @@ namespace Scada.WebEngine.Data
         /// </summary>
         public void SaveDataBundle()
         {
+            // Throws while no valid bundle is loaded, before the old archive is touched.
+            string workingDirectoryPath = TemporaryWorkingDirectoryPath;
             // The watcher must be off while we write the archive. Otherwise our own write would
             // raise Changed, which clears and re-extracts the workspace during packing.
             UnloadFileSystemWatcher();
-
-            if (File.Exists(DataBundleFilePath))
+            try
             {
-                // ZipFile.CreateFromDirectory throws if the target file already exists, so the old
-                // archive is removed first.
-                File.Delete(DataBundleFilePath);
+                // The archive is written beside the old one first, so a failed write leaves the
+                // old archive in place. ZipFile.CreateFromDirectory throws if its target exists.
+                string newDataBundleFilePath = DataBundleFilePath + ".new";
+                File.Delete(newDataBundleFilePath);
+                // The archive root is the workspace content itself, matching the layout that
+                // ExtractToDirectory expects on load.
+                ZipFile.CreateFromDirectory(workingDirectoryPath, newDataBundleFilePath);
+                if (File.Exists(DataBundleFilePath))
+                {
+                    File.Delete(DataBundleFilePath);
+                }
+                File.Move(newDataBundleFilePath, DataBundleFilePath);
             }
-            // The archive root is the workspace content itself, matching the layout that
-            // ExtractToDirectory expects on load.
-            ZipFile.CreateFromDirectory(TemporaryWorkingDirectoryPath, DataBundleFilePath);
-
-            // The watcher is restarted after writing, so edits by others are observed again.
-            LoadFileSystemWatcher();
+            finally
+            {
+                // The watcher is restarted after writing, also after a failed one, so edits by
+                // others are observed again.
+                LoadFileSystemWatcher();
+            }
         }
 
         /// <summary>
@@ -408,9 +423,9 @@ namespace Scada.WebEngine.Data
         public string GetProjectDirectoryName(string projectName)
         {
             ValidateDataBundle();
-            // Removes characters invalid in paths plus all spaces, for example "My Project"
+            // Removes characters invalid in file names plus all spaces, for example "My Project"
             // becomes "MyProject".
-            return Replace(projectName, Path.GetInvalidPathChars());
+            return Replace(projectName, Path.GetInvalidFileNameChars());
         }
 
         /// <summary>
@@ -506,7 +521,15 @@ namespace Scada.WebEngine.Data
             OnFileSystemDataBundleRemoved();
             if (string.Equals(DataBundleFilePath, e.FullPath, StringComparison.InvariantCultureIgnoreCase))
             {
-                OnFileSystemDataBundleAdded(false);
+                try
+                {
+                    OnFileSystemDataBundleAdded(false);
+                }
+                catch (Exception ex) when (ex is IOException || ex is InvalidDataException)
+                {
+                    // The archive is still being written; the bundle stays invalid until a later
+                    // event finds it complete.
+                }
             }
         }
 
@@ -518,7 +541,15 @@ namespace Scada.WebEngine.Data
             // Removal has to come first; OnFileSystemDataBundleAdded returns at once while the
             // bundle is still valid.
             OnFileSystemDataBundleRemoved();
-            OnFileSystemDataBundleAdded(false);
+            try
+            {
+                OnFileSystemDataBundleAdded(false);
+            }
+            catch (Exception ex) when (ex is IOException || ex is InvalidDataException)
+            {
+                // The archive is still being written; the bundle stays invalid until a later
+                // event finds it complete.
+            }
         }
 
         /// <summary>
@@ -537,7 +568,15 @@ namespace Scada.WebEngine.Data
             // Every external change reloads the archive, discarding unsaved workspace edits.
             // Removed and Added events fire in that order.
             OnFileSystemDataBundleRemoved();
-            OnFileSystemDataBundleAdded(false);
+            try
+            {
+                OnFileSystemDataBundleAdded(false);
+            }
+            catch (Exception ex) when (ex is IOException || ex is InvalidDataException)
+            {
+                // The archive is still being written; the bundle stays invalid until a later
+                // event finds it complete.
+            }
         }
 
         /// <summary>

@@ -48,6 +48,13 @@ namespace Scada.WebEngine.Data.Tests
                     manager.CloseDataBundle();
                     Assert.False(Directory.Exists(workingDirectory));
                     Assert.Throws<DataBundleManagerException>(() => manager.TemporaryWorkingDirectoryPath);
+                    Assert.Throws<DataBundleManagerException>(() => manager.SaveDataBundle());
+                    Assert.True(File.Exists(manager.DataBundleFilePath));
+                    manager.LoadDataBundle("My Project");
+                    Assert.Equal("frames", File.ReadAllText(manager.GetTemplatesFilePath("MyProject")));
+
+                    manager.CreateDataBundle("Other");
+                    Assert.False(File.Exists(manager.GetTemplatesFilePath("MyProject")));
                     manager.LoadDataBundle("My Project");
                     Assert.Equal("frames", File.ReadAllText(manager.GetTemplatesFilePath("MyProject")));
                 }
@@ -147,6 +154,17 @@ namespace Scada.WebEngine.Data.Tests
                     File.Move(copy, bundle, true);
 
                     Assert.True(removed.Wait(TimeSpan.FromSeconds(10)));
+                    Assert.True(added.Wait(TimeSpan.FromSeconds(10)));
+                    Assert.Equal("new", File.ReadAllText(manager.GetTemplatesFilePath("P")));
+
+                    byte[] archive = File.ReadAllBytes(bundle);
+                    removed.Reset();
+                    added.Reset();
+                    File.WriteAllBytes(bundle, archive.Take(archive.Length / 2).ToArray());
+                    Assert.True(removed.Wait(TimeSpan.FromSeconds(10)));
+                    Assert.False(added.Wait(TimeSpan.FromSeconds(1)));
+                    File.WriteAllBytes(copy, archive);
+                    File.Move(copy, bundle, true);
                     Assert.True(added.Wait(TimeSpan.FromSeconds(10)));
                     Assert.Equal("new", File.ReadAllText(manager.GetTemplatesFilePath("P")));
                 }
