@@ -26,7 +26,8 @@ namespace Scada.WebEngine.Data.Serializer
         private bool _validationIgnoreEntity;
         /// <summary>
         /// These are messages that child entities forward to this one when it is the nearest
-        /// IgnoreRootWhenFailed context. They are posted only if this entity itself is not ignored.
+        /// IgnoreRootWhenFailed context. They are posted, or passed on to the next such context,
+        /// only if this entity itself is not ignored.
         /// </summary>
         private readonly List<ValidationMessage> _pendingValidationMessages;
         private readonly Dictionary<string, string> _attributes;
@@ -346,7 +347,12 @@ namespace Scada.WebEngine.Data.Serializer
             else
             {
                 // There is a parent entity with a IgnoreRootWhenFailed set. Save the property validation messages of this entity in the 
-                // deserializer of the next level IgnoreWhenFailed context.
+                // deserializer of the next level IgnoreWhenFailed context, together with the
+                // messages that its children forwarded to this entity, unless it is ignored.
+                if (!_validationIgnoreEntity)
+                {
+                    parentIgnoreEntityDeserializer._pendingValidationMessages.AddRange(_pendingValidationMessages);
+                }
                 parentIgnoreEntityDeserializer._pendingValidationMessages.AddRange(pendingValidationMessages);
             }
         }

@@ -116,10 +116,12 @@ namespace Scada.WebEngine.Data.Serializer
 
                 string newXmlNodeName = property.XmlNodeName ?? property.Name;
 
-                // A missing property only beeps; the indexer on the next line is then reached with
-                // that missing name.
+                // A missing property beeps and stops with the property and object names.
                 if (!rootPropertyObject.HasProperty(property.Name))
+                {
                     Console.Beep();
+                    throw new SerializerException(string.Format("Property '{0}' of object '{1}' does not exist.", property.Name, rootPropertyObject.GetType().Name));
+                }
 
                 IProperty testType = rootPropertyObject.Properties[property.Name];
 

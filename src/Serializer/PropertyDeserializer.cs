@@ -174,7 +174,7 @@ internal class PropertyDeserializer
 				return null;
 			}
 
-			var entityDeserializer = new EntityDeserializer(_objectModelCache, _messageSink, _parentDeserializers, xmlReader, _property, SetValue);
+			var entityDeserializer = new EntityDeserializer(_objectModelCache, _messageSink, parentDeserializers, xmlReader, _property, SetValue);
 			if (preProcessFilterFunc != null && !preProcessFilterFunc(entityDeserializer.PropertyObject))
 			{
 				xmlReader.Skip();

@@ -34,7 +34,8 @@ namespace Scada.WebEngine.Data.TemplateModel
             // path, the filter and the item collection it reads.
             _serializer = new ObjectModelSerializer<SubjectTemplate>(Common.TemplateModelReference, null);
             // Each template kind has its own cache, so keys taken from different metadata kinds
-            // cannot collide; frame IDs and screen IDs, for example, may share values.
+            // cannot collide; frame IDs and screen IDs, for example, may share values. Each key
+            // starts with the project directory, so projects with the same IDs do not collide.
             _screenCacheManager = new CacheManager<ScreenTemplate>("ScreenCache");
             _frameCacheManager = new CacheManager<FrameTemplate>("FrameCache");
             _variableCacheManager = new CacheManager<VariableTemplate>("VariableCache");
@@ -86,9 +87,9 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<FrameTemplate>("Templates").FirstOrDefault();
             };
 
-            // The cache key is the raw FrameId, which is case-sensitive while the file filter is
-            // not, so "Main" and "main" can hold two cache entries for the same frame.
-            return _frameCacheManager.Get(frameMetadata.FrameId, getDataDelegate);
+            // The cache key ends in the raw FrameId, which is case-sensitive while the file filter
+            // is not, so "Main" and "main" can hold two cache entries for the same frame.
+            return _frameCacheManager.Get(project.Directory + "/" + frameMetadata.FrameId, getDataDelegate);
         }
 
         public IEnumerable<ScreenTemplate> GetScreens(Project project)
@@ -122,9 +123,9 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<ScreenTemplate>("Pictures").FirstOrDefault();
             };
 
-            // The cache is keyed by the raw ScreenId, so two IDs differing only in case give
+            // The cache key ends in the raw ScreenId, so two IDs differing only in case give
             // separate entries.
-            return _screenCacheManager.Get(screenMetadata.ScreenId, getDataDelegate);
+            return _screenCacheManager.Get(project.Directory + "/" + screenMetadata.ScreenId, getDataDelegate);
         }
 
         public IEnumerable<FunctionTemplate> GetFunctions(Project project)
@@ -158,8 +159,8 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<FunctionTemplate>("Functions").FirstOrDefault();
             };
 
-            // The cache key is the function name as given in the metadata.
-            return _functionCacheManager.Get(functionMetadata.Name, getDataDelegate);
+            // The cache key ends in the function name as given in the metadata.
+            return _functionCacheManager.Get(project.Directory + "/" + functionMetadata.Name, getDataDelegate);
         }
 
         public IEnumerable<ScriptTemplate> GetScripts(Project project)
@@ -193,7 +194,7 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<ScriptTemplate>("Scripts").FirstOrDefault();
             };
 
-            return _scriptCacheManager.Get(scriptMetadata.Name, getDataDelegate);
+            return _scriptCacheManager.Get(project.Directory + "/" + scriptMetadata.Name, getDataDelegate);
         }
 
         public IEnumerable<VariableTemplate> GetVariables(Project project)
@@ -227,7 +228,7 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<VariableTemplate>("Variables").FirstOrDefault();
             };
 
-            return _variableCacheManager.Get(variableMetadata.Name, getDataDelegate);
+            return _variableCacheManager.Get(project.Directory + "/" + variableMetadata.Name, getDataDelegate);
         }
 
         public IEnumerable<VariableTypeTemplate> GetVariableTypes(Project project)
@@ -265,9 +266,9 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<VariableTypeTemplate>("Type").FirstOrDefault();
             };
 
-            // The numeric ID becomes the cache key through ToString, so TypeId 5 is cached under
-            // "5".
-            return _variableTypeCacheManager.Get(variableTypeMetadata.TypeId.ToString(), getDataDelegate);
+            // The numeric ID becomes the end of the cache key through ToString, so TypeId 5 is
+            // cached under "<directory>/5".
+            return _variableTypeCacheManager.Get(project.Directory + "/" + variableTypeMetadata.TypeId.ToString(), getDataDelegate);
         }
 
         public IEnumerable<ColorPaletteTemplate> GetColorPalettes(Project project)
@@ -301,7 +302,7 @@ namespace Scada.WebEngine.Data.TemplateModel
                     .GetItems<ColorPaletteTemplate>("Palettes").FirstOrDefault();
             };
 
-            return _colorPaletteCacheManager.Get(colorPaletteMetadata.Name, getDataDelegate);
+            return _colorPaletteCacheManager.Get(project.Directory + "/" + colorPaletteMetadata.Name, getDataDelegate);
         }
 
         public IEnumerable<FontListTemplate> GetFontLists(Project project)
@@ -336,7 +337,7 @@ namespace Scada.WebEngine.Data.TemplateModel
             };
 
             // The cache key is the font list name as given in the metadata.
-            return _fontListCacheManager.Get(fontListMetadata.Name, getDataDelegate);
+            return _fontListCacheManager.Get(project.Directory + "/" + fontListMetadata.Name, getDataDelegate);
         }
 
         #endregion

@@ -113,6 +113,20 @@ namespace Scada.WebEngine.Data.Tests
             Assert.Same(apartment, call.Item1[0]);
             Assert.IsType<SubjectTemplate>(call.Item1[1]);
             Assert.Equal(2, call.Item1.Length);
+
+            var frameRoot = new ObjectMetaModelReference(GetType().Assembly, "Scada.WebEngine.Data.Tests.TestModel.xml");
+            frameRoot.Model.RootEntity.Type = "FrameTemplate";
+            frameRoot.Model.RootEntity.XmlNodeName = "Templates";
+            using (var folder = new TempFolder())
+            {
+                string file = Path.Combine(folder.Path, "Templates.xml");
+                File.WriteAllText(file, Frame("F1", "<BackgroundColor><Opacity>5</Opacity></BackgroundColor>"));
+                disabled.Clear();
+                frame = new ObjectModelSerializer<FrameTemplate>(frameRoot, _sink).Deserialize(file, disableObjectAction: (parents, item) => disabled.Add(Tuple.Create(parents.ToArray(), item)));
+            }
+            call = Assert.Single(disabled);
+            Assert.Same(frame, call.Item2);
+            Assert.Empty(call.Item1);
         }
 
         [Fact]

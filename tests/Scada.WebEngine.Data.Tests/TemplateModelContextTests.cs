@@ -126,6 +126,7 @@ namespace Scada.WebEngine.Data.Tests
             {
                 string dir = project.Directory;
                 Write(manager.GetTemplatesFilePath(dir), Subject("Templates", new FrameTemplate { FrameId = "F1", FrameName = "One" }, new FrameTemplate { FrameId = "F2", FrameName = "Two" }));
+                Write(manager.GetTemplatesFilePath("Other"), Subject("Templates", new FrameTemplate { FrameId = "F1", FrameName = "Other" }));
                 project.Frames = new List<FrameMetadata> { new FrameMetadata { FrameId = "F1" }, new FrameMetadata { FrameId = "F2" } };
                 Write(manager.GetDynPicturesFilePath(dir), Subject("Pictures", new ScreenTemplate { ScreenId = "S1", Title = "One" }, new ScreenTemplate { ScreenId = "S2", Title = "Two" }));
                 project.Screens = new List<ScreenMetadata> { new ScreenMetadata { ScreenId = "S1" }, new ScreenMetadata { ScreenId = "S2" } };
@@ -147,6 +148,7 @@ namespace Scada.WebEngine.Data.Tests
                 var names = new[] { "One", "Two" };
                 Assert.Equal(names, context.GetFrames(project).Select(x => x.FrameName));
                 Assert.Equal("Two", context.GetFrameById(project, new FrameMetadata { FrameId = "f2" }).FrameName);
+                Assert.Equal("Other", context.GetFrameById(new Project { Directory = "Other" }, new FrameMetadata { FrameId = "F1" }).FrameName);
                 Assert.Equal(names, context.GetScreens(project).Select(x => x.Title));
                 Assert.Equal("Two", context.GetScreen(project, new ScreenMetadata { ScreenId = "s2" }).Title);
                 Assert.Equal(names, context.GetFunctions(project).Select(x => x.Name));
