@@ -585,8 +585,8 @@ namespace Scada.WebEngine.Data
         /// <param name="isNewBundle"></param>
         private void OnFileSystemDataBundleAdded(bool isNewBundle)
         {
-            // Guard: a valid bundle is never re-extracted over itself. Callers reset it via
-            // OnFileSystemDataBundleRemoved first.
+            // Guard: a valid bundle is never re-extracted over itself. Callers reset it first,
+            // via OnFileSystemDataBundleRemoved or CloseDataBundle.
             if (IsDataBundleValid)
             {
                 return;
