@@ -21,226 +21,226 @@ namespace Scada.WebEngine.Data.TemplateModel
         {
             // Both arguments are checked before any type test. An argument that fails here never
             // reaches a hook, and the parameter is never returned for it.
-            Scada.Common.ArgumentValidation.Validate("parentObjectStack", (object)parentObjectStack);
-            ArgumentValidation.Validate("propertyObject", (object)propertyObject);
+            ArgumentValidation.Validate("parentObjectStack", parentObjectStack);
+            ArgumentValidation.Validate("propertyObject", propertyObject);
             // The tests run top to bottom and the first match wins, so a node is passed to exactly
             // one hook even if it would also pass a later test. If one template type ever derives
             // from another in this list, the derived test must come before the base test.
             // Otherwise the derived node is routed to the base hook, and its own hook is never
             // called from here.
-            if ((object)propertyObject is SubjectTemplate)
+            if (propertyObject is SubjectTemplate)
             {
                 return this.VisitSubjectTemplate(parentObjectStack, propertyName, (SubjectTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ApartmentTemplate)
+            else if (propertyObject is ApartmentTemplate)
             {
                 return this.VisitApartmentTemplate(parentObjectStack, propertyName, (ApartmentTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontListTemplate)
+            else if (propertyObject is FontListTemplate)
             {
                 return this.VisitFontListTemplate(parentObjectStack, propertyName, (FontListTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontListItemTemplate)
+            else if (propertyObject is FontListItemTemplate)
             {
                 return this.VisitFontListItemTemplate(parentObjectStack, propertyName, (FontListItemTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontTemplate)
+            else if (propertyObject is FontTemplate)
             {
                 return this.VisitFontTemplate(parentObjectStack, propertyName, (FontTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontRefTemplate)
+            else if (propertyObject is FontRefTemplate)
             {
                 return this.VisitFontRefTemplate(parentObjectStack, propertyName, (FontRefTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontBaseTemplate)
+            else if (propertyObject is FontBaseTemplate)
             {
                 return this.VisitFontBaseTemplate(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColorPaletteTemplate)
+            else if (propertyObject is ColorPaletteTemplate)
             {
                 return this.VisitColorPaletteTemplate(parentObjectStack, propertyName, (ColorPaletteTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColorRefTemplate)
+            else if (propertyObject is ColorRefTemplate)
             {
                 return this.VisitColorRefTemplate(parentObjectStack, propertyName, (ColorRefTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LogoutFunctionTemplate)
+            else if (propertyObject is LogoutFunctionTemplate)
             {
                 return this.VisitLogoutFunctionTemplate(parentObjectStack, propertyName, (LogoutFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchScreenFunctionTemplate)
+            else if (propertyObject is SwitchScreenFunctionTemplate)
             {
                 return this.VisitSwitchScreenFunctionTemplate(parentObjectStack, propertyName, (SwitchScreenFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CloseFrameFunctionTemplate)
+            else if (propertyObject is CloseFrameFunctionTemplate)
             {
                 return this.VisitCloseFrameFunctionTemplate(parentObjectStack, propertyName, (CloseFrameFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchScreenTemplate)
+            else if (propertyObject is SwitchScreenTemplate)
             {
                 return this.VisitSwitchScreenTemplate(parentObjectStack, propertyName, (SwitchScreenTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StandardScreenFilterTemplate)
+            else if (propertyObject is StandardScreenFilterTemplate)
             {
                 return this.VisitStandardScreenFilterTemplate(parentObjectStack, propertyName, (StandardScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is AmlCelScreenFilterTemplate)
+            else if (propertyObject is AmlCelScreenFilterTemplate)
             {
                 return this.VisitAmlCelScreenFilterTemplate(parentObjectStack, propertyName, (AmlCelScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is HtmlScreenFilterTemplate)
+            else if (propertyObject is HtmlScreenFilterTemplate)
             {
                 return this.VisitHtmlScreenFilterTemplate(parentObjectStack, propertyName, (HtmlScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColumnFilterTemplate)
+            else if (propertyObject is ColumnFilterTemplate)
             {
                 return this.VisitColumnFilterTemplate(parentObjectStack, propertyName, (ColumnFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SubstituteTemplate)
+            else if (propertyObject is SubstituteTemplate)
             {
                 return this.VisitSubstituteTemplate(parentObjectStack, propertyName, (SubstituteTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchColorPaletteFunctionTemplate)
+            else if (propertyObject is SwitchColorPaletteFunctionTemplate)
             {
                 return this.VisitSwitchColorPaletteFunctionTemplate(parentObjectStack, propertyName, (SwitchColorPaletteFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScriptFunctionTemplate)
+            else if (propertyObject is ScriptFunctionTemplate)
             {
                 return this.VisitScriptFunctionTemplate(parentObjectStack, propertyName, (ScriptFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SetValueFunctionTemplate)
+            else if (propertyObject is SetValueFunctionTemplate)
             {
                 return this.VisitSetValueFunctionTemplate(parentObjectStack, propertyName, (SetValueFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SetValueTemplate)
+            else if (propertyObject is SetValueTemplate)
             {
                 return this.VisitSetValueTemplate(parentObjectStack, propertyName, (SetValueTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is OpenUrlInNewContextFunctionTemplate)
+            else if (propertyObject is OpenUrlInNewContextFunctionTemplate)
             {
                 return this.VisitOpenUrlInNewContextFunctionTemplate(parentObjectStack, propertyName, (OpenUrlInNewContextFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchLanguageFunctionTemplate)
+            else if (propertyObject is SwitchLanguageFunctionTemplate)
             {
                 return this.VisitSwitchLanguageFunctionTemplate(parentObjectStack, propertyName, (SwitchLanguageFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScriptTemplate)
+            else if (propertyObject is ScriptTemplate)
             {
                 return this.VisitScriptTemplate(parentObjectStack, propertyName, (ScriptTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VariableTemplate)
+            else if (propertyObject is VariableTemplate)
             {
                 return this.VisitVariableTemplate(parentObjectStack, propertyName, (VariableTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LimitTemplate)
+            else if (propertyObject is LimitTemplate)
             {
                 return this.VisitLimitTemplate(parentObjectStack, propertyName, (LimitTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VariableTypeTemplate)
+            else if (propertyObject is VariableTypeTemplate)
             {
                 return this.VisitVariableTypeTemplate(parentObjectStack, propertyName, (VariableTypeTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FrameTemplate)
+            else if (propertyObject is FrameTemplate)
             {
                 return this.VisitFrameTemplate(parentObjectStack, propertyName, (FrameTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScreenTemplate)
+            else if (propertyObject is ScreenTemplate)
             {
                 return this.VisitScreenTemplate(parentObjectStack, propertyName, (ScreenTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LineElementTemplate)
+            else if (propertyObject is LineElementTemplate)
             {
                 return this.VisitLineElementTemplate(parentObjectStack, propertyName, (LineElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CircleElementTemplate)
+            else if (propertyObject is CircleElementTemplate)
             {
                 return this.VisitCircleElementTemplate(parentObjectStack, propertyName, (CircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SegOfCircleElementTemplate)
+            else if (propertyObject is SegOfCircleElementTemplate)
             {
                 return this.VisitSegOfCircleElementTemplate(parentObjectStack, propertyName, (SegOfCircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ArcOfCircleElementTemplate)
+            else if (propertyObject is ArcOfCircleElementTemplate)
             {
                 return this.VisitArcOfCircleElementTemplate(parentObjectStack, propertyName, (ArcOfCircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is RectangleElementTemplate)
+            else if (propertyObject is RectangleElementTemplate)
             {
                 return this.VisitRectangleElementTemplate(parentObjectStack, propertyName, (RectangleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PipeElementTemplate)
+            else if (propertyObject is PipeElementTemplate)
             {
                 return this.VisitPipeElementTemplate(parentObjectStack, propertyName, (PipeElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PolygonElementTemplate)
+            else if (propertyObject is PolygonElementTemplate)
             {
                 return this.VisitPolygonElementTemplate(parentObjectStack, propertyName, (PolygonElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PolylineElementTemplate)
+            else if (propertyObject is PolylineElementTemplate)
             {
                 return this.VisitPolylineElementTemplate(parentObjectStack, propertyName, (PolylineElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StaticTextElementTemplate)
+            else if (propertyObject is StaticTextElementTemplate)
             {
                 return this.VisitStaticTextElementTemplate(parentObjectStack, propertyName, (StaticTextElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is DynamicTextElementTemplate)
+            else if (propertyObject is DynamicTextElementTemplate)
             {
                 return this.VisitDynamicTextElementTemplate(parentObjectStack, propertyName, (DynamicTextElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ClockElementTemplate)
+            else if (propertyObject is ClockElementTemplate)
             {
                 return this.VisitClockElementTemplate(parentObjectStack, propertyName, (ClockElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is NumericalValueElementTemplate)
+            else if (propertyObject is NumericalValueElementTemplate)
             {
                 return this.VisitNumericalValueElementTemplate(parentObjectStack, propertyName, (NumericalValueElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is BarGraphElementTemplate)
+            else if (propertyObject is BarGraphElementTemplate)
             {
                 return this.VisitBarGraphElementTemplate(parentObjectStack, propertyName, (BarGraphElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ButtonElementTemplate)
+            else if (propertyObject is ButtonElementTemplate)
             {
                 return this.VisitButtonElementTemplate(parentObjectStack, propertyName, (ButtonElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is EmbeddedElementTemplate)
+            else if (propertyObject is EmbeddedElementTemplate)
             {
                 return this.VisitEmbeddedElementTemplate(parentObjectStack, propertyName, (EmbeddedElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is UniversalSliderElementTemplate)
+            else if (propertyObject is UniversalSliderElementTemplate)
             {
                 return this.VisitUniversalSliderElementTemplate(parentObjectStack, propertyName, (UniversalSliderElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CombinedElementTemplate)
+            else if (propertyObject is CombinedElementTemplate)
             {
                 return this.VisitCombinedElementTemplate(parentObjectStack, propertyName, (CombinedElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StateTemplate)
+            else if (propertyObject is StateTemplate)
             {
                 return this.VisitStateTemplate(parentObjectStack, propertyName, (StateTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is TextBoxElementTemplate)
+            else if (propertyObject is TextBoxElementTemplate)
             {
                 return this.VisitTextBoxElementTemplate(parentObjectStack, propertyName, (TextBoxElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PasswordBoxElementTemplate)
+            else if (propertyObject is PasswordBoxElementTemplate)
             {
                 return this.VisitPasswordBoxElementTemplate(parentObjectStack, propertyName, (PasswordBoxElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ListControlElementTemplate)
+            else if (propertyObject is ListControlElementTemplate)
             {
                 return this.VisitListControlElementTemplate(parentObjectStack, propertyName, (ListControlElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is HtmlControlElementTemplate)
+            else if (propertyObject is HtmlControlElementTemplate)
             {
                 return this.VisitHtmlControlElementTemplate(parentObjectStack, propertyName, (HtmlControlElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VarBindingTemplate)
+            else if (propertyObject is VarBindingTemplate)
             {
                 return this.VisitVarBindingTemplate(parentObjectStack, propertyName, (VarBindingTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is DynEleFktTemplate)
+            else if (propertyObject is DynEleFktTemplate)
             {
                 return this.VisitDynEleFktTemplate(parentObjectStack, propertyName, (DynEleFktTemplate)propertyObject, parameter);
             }
@@ -262,224 +262,224 @@ namespace Scada.WebEngine.Data.TemplateModel
         public virtual TParameter VisitElementChildsCompleted(Stack<ITemplate> parentObjectStack, ITemplate propertyObject, string propertyName, TParameter parameter)
         {
             // Same argument checks as on entry, done before dispatch for the same reason.
-            Scada.Common.ArgumentValidation.Validate("parentObjectStack", (object)parentObjectStack);
-            ArgumentValidation.Validate("propertyObject", (object)propertyObject);
+            ArgumentValidation.Validate("parentObjectStack", parentObjectStack);
+            ArgumentValidation.Validate("propertyObject", propertyObject);
             // This chain must list the same types in the same order as the one in VisitElement. If
             // the two drift apart, a node could get its entry hook and completion hook from
             // different types, or be accepted on entry and rejected here.
-            if ((object)propertyObject is SubjectTemplate)
+            if (propertyObject is SubjectTemplate)
             {
                 return this.VisitSubjectTemplateChildsCompleted(parentObjectStack, propertyName, (SubjectTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ApartmentTemplate)
+            else if (propertyObject is ApartmentTemplate)
             {
                 return this.VisitApartmentTemplateChildsCompleted(parentObjectStack, propertyName, (ApartmentTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontListTemplate)
+            else if (propertyObject is FontListTemplate)
             {
                 return this.VisitFontListTemplateChildsCompleted(parentObjectStack, propertyName, (FontListTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontListItemTemplate)
+            else if (propertyObject is FontListItemTemplate)
             {
                 return this.VisitFontListItemTemplateChildsCompleted(parentObjectStack, propertyName, (FontListItemTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontTemplate)
+            else if (propertyObject is FontTemplate)
             {
                 return this.VisitFontTemplateChildsCompleted(parentObjectStack, propertyName, (FontTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontRefTemplate)
+            else if (propertyObject is FontRefTemplate)
             {
                 return this.VisitFontRefTemplateChildsCompleted(parentObjectStack, propertyName, (FontRefTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FontBaseTemplate)
+            else if (propertyObject is FontBaseTemplate)
             {
                 return this.VisitFontBaseTemplateChildsCompleted(parentObjectStack, propertyName, (FontBaseTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColorPaletteTemplate)
+            else if (propertyObject is ColorPaletteTemplate)
             {
                 return this.VisitColorPaletteTemplateChildsCompleted(parentObjectStack, propertyName, (ColorPaletteTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColorRefTemplate)
+            else if (propertyObject is ColorRefTemplate)
             {
                 return this.VisitColorRefTemplateChildsCompleted(parentObjectStack, propertyName, (ColorRefTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LogoutFunctionTemplate)
+            else if (propertyObject is LogoutFunctionTemplate)
             {
                 return this.VisitLogoutFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (LogoutFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchScreenFunctionTemplate)
+            else if (propertyObject is SwitchScreenFunctionTemplate)
             {
                 return this.VisitSwitchScreenFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (SwitchScreenFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CloseFrameFunctionTemplate)
+            else if (propertyObject is CloseFrameFunctionTemplate)
             {
                 return this.VisitCloseFrameFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (CloseFrameFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchScreenTemplate)
+            else if (propertyObject is SwitchScreenTemplate)
             {
                 return this.VisitSwitchScreenTemplateChildsCompleted(parentObjectStack, propertyName, (SwitchScreenTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StandardScreenFilterTemplate)
+            else if (propertyObject is StandardScreenFilterTemplate)
             {
                 return this.VisitStandardScreenFilterTemplateChildsCompleted(parentObjectStack, propertyName, (StandardScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is AmlCelScreenFilterTemplate)
+            else if (propertyObject is AmlCelScreenFilterTemplate)
             {
                 return this.VisitAmlCelScreenFilterTemplateChildsCompleted(parentObjectStack, propertyName, (AmlCelScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is HtmlScreenFilterTemplate)
+            else if (propertyObject is HtmlScreenFilterTemplate)
             {
                 return this.VisitHtmlScreenFilterTemplateChildsCompleted(parentObjectStack, propertyName, (HtmlScreenFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ColumnFilterTemplate)
+            else if (propertyObject is ColumnFilterTemplate)
             {
                 return this.VisitColumnFilterTemplateChildsCompleted(parentObjectStack, propertyName, (ColumnFilterTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SubstituteTemplate)
+            else if (propertyObject is SubstituteTemplate)
             {
                 return this.VisitSubstituteTemplateChildsCompleted(parentObjectStack, propertyName, (SubstituteTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchColorPaletteFunctionTemplate)
+            else if (propertyObject is SwitchColorPaletteFunctionTemplate)
             {
                 return this.VisitSwitchColorPaletteFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (SwitchColorPaletteFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScriptFunctionTemplate)
+            else if (propertyObject is ScriptFunctionTemplate)
             {
                 return this.VisitScriptFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (ScriptFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SetValueFunctionTemplate)
+            else if (propertyObject is SetValueFunctionTemplate)
             {
                 return this.VisitSetValueFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (SetValueFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SetValueTemplate)
+            else if (propertyObject is SetValueTemplate)
             {
                 return this.VisitSetValueTemplateChildsCompleted(parentObjectStack, propertyName, (SetValueTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is OpenUrlInNewContextFunctionTemplate)
+            else if (propertyObject is OpenUrlInNewContextFunctionTemplate)
             {
                 return this.VisitOpenUrlInNewContextFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (OpenUrlInNewContextFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SwitchLanguageFunctionTemplate)
+            else if (propertyObject is SwitchLanguageFunctionTemplate)
             {
                 return this.VisitSwitchLanguageFunctionTemplateChildsCompleted(parentObjectStack, propertyName, (SwitchLanguageFunctionTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScriptTemplate)
+            else if (propertyObject is ScriptTemplate)
             {
                 return this.VisitScriptTemplateChildsCompleted(parentObjectStack, propertyName, (ScriptTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VariableTemplate)
+            else if (propertyObject is VariableTemplate)
             {
                 return this.VisitVariableTemplateChildsCompleted(parentObjectStack, propertyName, (VariableTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LimitTemplate)
+            else if (propertyObject is LimitTemplate)
             {
                 return this.VisitLimitTemplateChildsCompleted(parentObjectStack, propertyName, (LimitTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VariableTypeTemplate)
+            else if (propertyObject is VariableTypeTemplate)
             {
                 return this.VisitVariableTypeTemplateChildsCompleted(parentObjectStack, propertyName, (VariableTypeTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is FrameTemplate)
+            else if (propertyObject is FrameTemplate)
             {
                 return this.VisitFrameTemplateChildsCompleted(parentObjectStack, propertyName, (FrameTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ScreenTemplate)
+            else if (propertyObject is ScreenTemplate)
             {
                 return this.VisitScreenTemplateChildsCompleted(parentObjectStack, propertyName, (ScreenTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is LineElementTemplate)
+            else if (propertyObject is LineElementTemplate)
             {
                 return this.VisitLineElementTemplateChildsCompleted(parentObjectStack, propertyName, (LineElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CircleElementTemplate)
+            else if (propertyObject is CircleElementTemplate)
             {
                 return this.VisitCircleElementTemplateChildsCompleted(parentObjectStack, propertyName, (CircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is SegOfCircleElementTemplate)
+            else if (propertyObject is SegOfCircleElementTemplate)
             {
                 return this.VisitSegOfCircleElementTemplateChildsCompleted(parentObjectStack, propertyName, (SegOfCircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ArcOfCircleElementTemplate)
+            else if (propertyObject is ArcOfCircleElementTemplate)
             {
                 return this.VisitArcOfCircleElementTemplateChildsCompleted(parentObjectStack, propertyName, (ArcOfCircleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is RectangleElementTemplate)
+            else if (propertyObject is RectangleElementTemplate)
             {
                 return this.VisitRectangleElementTemplateChildsCompleted(parentObjectStack, propertyName, (RectangleElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PipeElementTemplate)
+            else if (propertyObject is PipeElementTemplate)
             {
                 return this.VisitPipeElementTemplateChildsCompleted(parentObjectStack, propertyName, (PipeElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PolygonElementTemplate)
+            else if (propertyObject is PolygonElementTemplate)
             {
                 return this.VisitPolygonElementTemplateChildsCompleted(parentObjectStack, propertyName, (PolygonElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PolylineElementTemplate)
+            else if (propertyObject is PolylineElementTemplate)
             {
                 return this.VisitPolylineElementTemplateChildsCompleted(parentObjectStack, propertyName, (PolylineElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StaticTextElementTemplate)
+            else if (propertyObject is StaticTextElementTemplate)
             {
                 return this.VisitStaticTextElementTemplateChildsCompleted(parentObjectStack, propertyName, (StaticTextElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is DynamicTextElementTemplate)
+            else if (propertyObject is DynamicTextElementTemplate)
             {
                 return this.VisitDynamicTextElementTemplateChildsCompleted(parentObjectStack, propertyName, (DynamicTextElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ClockElementTemplate)
+            else if (propertyObject is ClockElementTemplate)
             {
                 return this.VisitClockElementTemplateChildsCompleted(parentObjectStack, propertyName, (ClockElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is NumericalValueElementTemplate)
+            else if (propertyObject is NumericalValueElementTemplate)
             {
                 return this.VisitNumericalValueElementTemplateChildsCompleted(parentObjectStack, propertyName, (NumericalValueElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is BarGraphElementTemplate)
+            else if (propertyObject is BarGraphElementTemplate)
             {
                 return this.VisitBarGraphElementTemplateChildsCompleted(parentObjectStack, propertyName, (BarGraphElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ButtonElementTemplate)
+            else if (propertyObject is ButtonElementTemplate)
             {
                 return this.VisitButtonElementTemplateChildsCompleted(parentObjectStack, propertyName, (ButtonElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is EmbeddedElementTemplate)
+            else if (propertyObject is EmbeddedElementTemplate)
             {
                 return this.VisitEmbeddedElementTemplateChildsCompleted(parentObjectStack, propertyName, (EmbeddedElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is UniversalSliderElementTemplate)
+            else if (propertyObject is UniversalSliderElementTemplate)
             {
                 return this.VisitUniversalSliderElementTemplateChildsCompleted(parentObjectStack, propertyName, (UniversalSliderElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is CombinedElementTemplate)
+            else if (propertyObject is CombinedElementTemplate)
             {
                 return this.VisitCombinedElementTemplateChildsCompleted(parentObjectStack, propertyName, (CombinedElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is StateTemplate)
+            else if (propertyObject is StateTemplate)
             {
                 return this.VisitStateTemplateChildsCompleted(parentObjectStack, propertyName, (StateTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is TextBoxElementTemplate)
+            else if (propertyObject is TextBoxElementTemplate)
             {
                 return this.VisitTextBoxElementTemplateChildsCompleted(parentObjectStack, propertyName, (TextBoxElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is PasswordBoxElementTemplate)
+            else if (propertyObject is PasswordBoxElementTemplate)
             {
                 return this.VisitPasswordBoxElementTemplateChildsCompleted(parentObjectStack, propertyName, (PasswordBoxElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is ListControlElementTemplate)
+            else if (propertyObject is ListControlElementTemplate)
             {
                 return this.VisitListControlElementTemplateChildsCompleted(parentObjectStack, propertyName, (ListControlElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is HtmlControlElementTemplate)
+            else if (propertyObject is HtmlControlElementTemplate)
             {
                 return this.VisitHtmlControlElementTemplateChildsCompleted(parentObjectStack, propertyName, (HtmlControlElementTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is VarBindingTemplate)
+            else if (propertyObject is VarBindingTemplate)
             {
                 return this.VisitVarBindingTemplateChildsCompleted(parentObjectStack, propertyName, (VarBindingTemplate)propertyObject, parameter);
             }
-            else if ((object)propertyObject is DynEleFktTemplate)
+            else if (propertyObject is DynEleFktTemplate)
             {
                 return this.VisitDynEleFktTemplateChildsCompleted(parentObjectStack, propertyName, (DynEleFktTemplate)propertyObject, parameter);
             }
