@@ -14,7 +14,7 @@ namespace Scada.WebEngine.Data.Serializer
     {
         private readonly Model _model;
         private readonly ModelEntity[] _modelEntities;
-        private Dictionary<string, Property> _propertyProperties;
+        private Dictionary<string, Property> _properties;
         private readonly ModelEntity _entity;
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Scada.WebEngine.Data.Serializer
             LoadProperties();
             // The read-only wrapper is built after LoadProperties, which assigns the dictionary it
             // wraps.
-            Properties = new ReadOnlyDictionary<string, Property>(_propertyProperties);
+            Properties = new ReadOnlyDictionary<string, Property>(_properties);
         }
 
         /// <summary>
@@ -94,24 +94,24 @@ namespace Scada.WebEngine.Data.Serializer
             foreach (var groupReference in _modelEntities.Where(x => x.PropertyGroupReferences != null).SelectMany(x => x.PropertyGroupReferences))
                 LoadPropertyGroup(groupReference.Name, propertyList);
 
-            string duplFiedls = "";
+            string duplicateFieldNames = "";
             // Duplicates are detected by Name across the whole hierarchy and all groups, so a
             // derived entity cannot redeclare a base property.
             foreach (var duplicateField in propertyList.GroupBy(x => x.Name).Where(x => x.Count() > 1))
             {
-                if (!string.IsNullOrEmpty(duplFiedls))
-                    duplFiedls += ", ";
+                if (!string.IsNullOrEmpty(duplicateFieldNames))
+                    duplicateFieldNames += ", ";
 
-                duplFiedls += duplicateField.Key;
+                duplicateFieldNames += duplicateField.Key;
             }
 
-            if (!string.IsNullOrEmpty(duplFiedls))
-                throw new SerializerException(string.Format("Properties '{0}' of entity type '{1}' exist twice in meta model.", duplFiedls, _modelEntities.First().Name));
+            if (!string.IsNullOrEmpty(duplicateFieldNames))
+                throw new SerializerException(string.Format("Properties '{0}' of entity type '{1}' exist twice in meta model.", duplicateFieldNames, _modelEntities.First().Name));
 
             // Dictionary keys are the XML node name when one is set, otherwise the property name;
             // two properties that differ in Name but share an effective key make ToDictionary
             // throw.
-            _propertyProperties = propertyList.ToDictionary(k => string.IsNullOrEmpty(k.XmlNodeName) ? k.Name : k.XmlNodeName);
+            _properties = propertyList.ToDictionary(k => string.IsNullOrEmpty(k.XmlNodeName) ? k.Name : k.XmlNodeName);
         }
 
         private void LoadPropertyGroup(string propertyGroupName, List<Property> propertyList)

@@ -13,13 +13,11 @@ namespace Scada.WebEngine.Data.Serializer
         /// <summary>
         /// Only used to get <c>MetaModelEntity</c> objects depending on specific attribute values.
         /// For a subsequent call of the same attribute values the <c>MetaModelEntity</c> are those who are cached.
-        /// </summary>
-        private readonly Dictionary<int?, ObjectModelEntityCache> _entityCacheDictionary;
-
-        /// <summary>
         /// Keys are mapping values when the reference has an EntityMapping; otherwise the single
         /// entry is stored under key 0.
         /// </summary>
+        private readonly Dictionary<int?, ObjectModelEntityCache> _entityCacheDictionary;
+
         private readonly Model _model;
         private readonly MapTypeReference _typeReference;
 

@@ -7,7 +7,7 @@ using Scada.Common;
 namespace Scada.WebEngine.Data.Serializer
 {
     /// <summary>
-    /// Provides the functionality to serialize or or deserialize <c>IPropertyObject</c> objects to XML.
+    /// Provides the functionality to serialize or deserialize <c>IPropertyObject</c> objects to XML.
     /// </summary>
     /// <typeparam name="TRootObjectType">The type of the subject element for serialization.</typeparam>
     public class ObjectModelSerializer<TRootObjectType> where TRootObjectType : class, IPropertyObject
@@ -123,16 +123,16 @@ namespace Scada.WebEngine.Data.Serializer
                     throw new SerializerException(string.Format("Property '{0}' of object '{1}' does not exist.", property.Name, rootPropertyObject.GetType().Name));
                 }
 
-                IProperty testType = rootPropertyObject.Properties[property.Name];
+                IProperty storedProperty = rootPropertyObject.Properties[property.Name];
 
                 // 'list properties' to many elements
-                if (testType is Scada.WebEngine.Data.Serializer.ListValueProperty)
+                if (storedProperty is ListValueProperty)
                 {
-                    var testTest = testType as Scada.WebEngine.Data.Serializer.ListValueProperty;
+                    var listProperty = storedProperty as ListValueProperty;
 
-                    for (int n = 0; n < testTest.Count; n++)
+                    for (int n = 0; n < listProperty.Count; n++)
                     {
-                        var value = testTest[n];
+                        var value = listProperty[n];
 
                         ObjectModelEntityCache childEntityCache = objectModelCache.GetEntityCacheItem(property, value);
                         string newPropXmlNodeName = newXmlNodeName;
@@ -148,14 +148,14 @@ namespace Scada.WebEngine.Data.Serializer
                 }
 
                 // simple properties with one element
-                else if (testType is ISimpleValueProperty)
+                else if (storedProperty is ISimpleValueProperty)
                 {
-                    var testTest = testType as ISimpleValueProperty;
+                    var simpleProperty = storedProperty as ISimpleValueProperty;
                     // A nested IPropertyObject is written as a child element with its own entity
                     // cache; any other value becomes a text element.
-                    if (testTest.Value is IPropertyObject)
+                    if (simpleProperty.Value is IPropertyObject)
                     {
-                        var propObj = testTest.Value as IPropertyObject;
+                        var propObj = simpleProperty.Value as IPropertyObject;
                         ObjectModelEntityCache childEntityCache = objectModelCache.GetEntityCacheItem(property, propObj);
                         SerializeEntity(objectModelCache, childEntityCache, xmlWriter, propObj, newXmlNodeName);
                     }
@@ -163,7 +163,7 @@ namespace Scada.WebEngine.Data.Serializer
                     {
                         xmlWriter.WriteStartElement(newXmlNodeName);
 
-                        WriteValue(xmlWriter, testTest.Value);
+                        WriteValue(xmlWriter, simpleProperty.Value);
 
                         xmlWriter.WriteEndElement();
                     }
@@ -183,19 +183,16 @@ namespace Scada.WebEngine.Data.Serializer
             if (value == null)
                 return;
 
-            object cloneValue = value;
-
             // enums need to be converted to their underlying primitive types
-            Type underlyingCloneValueType = cloneValue.GetType();
-            if (underlyingCloneValueType.IsEnum)
+            if (value.GetType().IsEnum)
             {
                 // Enums are written as their underlying integer value, because
                 // XmlWriter.WriteValue rejects enum types; e.g. an enum member with value 2 is
                 // written as "2".
-                cloneValue = Convert.ChangeType(cloneValue, ((Enum)cloneValue).GetTypeCode());
+                value = Convert.ChangeType(value, ((Enum)value).GetTypeCode());
             }
 
-            xmlWriter.WriteValue(cloneValue);
+            xmlWriter.WriteValue(value);
         }
 
         /// <summary>

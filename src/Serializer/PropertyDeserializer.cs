@@ -42,9 +42,9 @@ internal class PropertyDeserializer
 		_parentDeserializers = parentDeserializers;
 		_entityDeserializer = entityDeserializer;
 		_property = property;
-		bool isString;
-		var modelType = _objectModelCache.GetModelType(property.Type, out isString);
-		if (isString || modelType.IsEnum)
+		bool isPrimitiveOrString;
+		var modelType = _objectModelCache.GetModelType(property.Type, out isPrimitiveOrString);
+		if (isPrimitiveOrString || modelType.IsEnum)
 		{
 			_primitiveOrStringType = modelType;
 			// An optional value type is made Nullable, so an absent value converts to null instead
@@ -318,5 +318,5 @@ internal class PropertyDeserializer
 		args.Add(!string.IsNullOrEmpty(validation.MessageCodeArg2Property) ? _entityDeserializer.PropertyObject.GetProperty(validation.MessageCodeArg2Property, (string)null) : validation.MessageCodeArg2Value);
 		validationMessageList.Add(new ValidationMessage(validation.MessageCode, args.ToArray()));
 	}
+	#endregion Internal Methods
 }
-#endregion Internal Methods
