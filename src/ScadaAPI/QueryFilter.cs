@@ -83,8 +83,8 @@ namespace Scada.WebEngine.Data.ScadaAPI
             /// </summary>
             public QueryTimeFilter()
             {
-                BoxenType = 0;          // KALENDER_DEF
-                TimeFormat = 25;        // ZEIT_ALLES
+                BoxenType = (UInt16)eTimeFilterType.KALENDER_DEF;
+                TimeFormat = (UInt16)eTimeFormat.ZEIT_ALLES;
                 ARVTime1 = 0;
                 ARVTime2 = 0;
             }
@@ -233,8 +233,7 @@ namespace Scada.WebEngine.Data.ScadaAPI
         /// </summary>
         public ulong DateTimeToUnixTime(DateTime timestamp)
         {
-            var t0 = new DateTime(1970, 1, 1, 0, 0, 0);
-            TimeSpan diffTime = timestamp.ToUniversalTime() - t0;
+            TimeSpan diffTime = timestamp.ToUniversalTime() - DateTime.UnixEpoch;
             return (ulong)diffTime.TotalSeconds;
         }
 
